@@ -1,0 +1,4 @@
+namespace Studenti {
+    public partial class App : System.Windows.Application {
+    }
+}
