@@ -10,7 +10,7 @@ namespace StudentiApp {
         }
 
         private void button1_Click(object sender, System.Windows.RoutedEventArgs e) {
-            System.DateTime datum = default(System.DateTime);
+            System.DateTime? datum = null;
             if (datePicker1.SelectedDate.HasValue) datum = datePicker1.SelectedDate.Value;
             string ime = tb_Ime.Text;
             short indeks;
