@@ -13,10 +13,8 @@ namespace StudentiApp {
             System.DateTime? datum = null;
             if (datePicker1.SelectedDate.HasValue) datum = datePicker1.SelectedDate.Value;
             string ime = tb_Ime.Text;
-            short indeks;
-            // Text that does not parse leaves indeks at 0.
-            short.TryParse(tb_Indeks.Text, out indeks);
             // Empty or out-of-range text, such as 40000, throws here, before anything is saved.
+            short indeks = short.Parse(tb_Indeks.Text);
             short upisan = short.Parse(textBox3.Text);
             string mesto = textBox4.Text;
             short smer = short.Parse(textBox5.Text);
