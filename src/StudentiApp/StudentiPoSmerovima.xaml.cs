@@ -22,9 +22,9 @@ namespace StudentiApp
 
         private void DodajSmerove()
         {
-            StudijeDataContext DataContext = new StudijeDataContext();
+            StudijeDataContext db = new StudijeDataContext();
 
-            var listaSmerova = DataContext.Smers;
+            var listaSmerova = db.Smers;
             cb_Smerovi.ItemsSource = listaSmerova;
             // Selecting index 0 raises SelectionChanged, so the first field's students show at
             // start-up.
@@ -33,7 +33,7 @@ namespace StudentiApp
 
         private void cb_Smerovi_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            StudijeDataContext DataContext = new StudijeDataContext();
+            StudijeDataContext db = new StudijeDataContext();
 
             Smer selSmer = (Smer)cb_Smerovi.SelectedItem;
             // SelectedItem is null when nothing is selected, and the cast then fails.
@@ -44,9 +44,9 @@ namespace StudentiApp
              // casting Ocena to double? makes Average return null instead of throwing. The casts
              // to short make both sides of the composite key the same type, which equality of
              // anonymous types needs.
-             var listaStudenata = from s in DataContext.Studentis
+             var listaStudenata = from s in db.Studentis
                         where s.Ssmer == sSmer
-                        join p in DataContext.Prijaves
+                        join p in db.Prijaves
                             on new { s.Indeks, s.Upisan } equals new { Indeks = (short)p.Indeks, Upisan = (short)p.Upisan }
                             into oceneStudenta
                         select new
