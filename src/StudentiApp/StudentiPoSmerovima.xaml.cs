@@ -36,7 +36,7 @@ namespace StudentiApp
             StudijeDataContext db = new StudijeDataContext();
 
             Smer selSmer = (Smer)cb_Smerovi.SelectedItem;
-            // SelectedItem is null when nothing is selected, and the cast then fails.
+            // SelectedItem is null when nothing is selected; the cast then gives null and reading Ssmer throws.
             int sSmer = selSmer.Ssmer;
 
 
