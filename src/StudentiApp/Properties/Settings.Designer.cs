@@ -16,7 +16,7 @@ namespace StudentiApp.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=(localdb)\\bbbb;Initial Catalog=STUDIJE;Integrated Security=True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=(localdb)\\MSSQLLocalDB;Initial Catalog=STUDIJE;Integrated Security=True")]
         public string STUDIJEConnectionString {
             get {
                 return ((string)(this["STUDIJEConnectionString"]));
