@@ -18,7 +18,7 @@ namespace StudentiApp.Properties {
         }
         
         /// <summary>
-        ///   Ги враќа кешираната ResourceManager инстанца што ја користи оваа класа.
+        ///   Ја враќа кешираната ResourceManager инстанца што ја користи оваа класа.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
@@ -32,8 +32,8 @@ namespace StudentiApp.Properties {
         }
         
         /// <summary>
-        ///   Ja заменува својствот CurrentUICulture на тековниот thread за сите
-        ///   засебни locate со употреба на овој строго типизиран ресурс.
+        ///   Го заменува својството CurrentUICulture на тековната нишка за сите
+        ///   пребарувања на ресурси со употреба на овој строго типизиран ресурс.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Globalization.CultureInfo Culture {
