@@ -10,8 +10,7 @@ namespace StudentiApp {
         }
 
         private void button1_Click(object sender, System.Windows.RoutedEventArgs e) {
-            System.DateTime? datum = null;
-            if (datePicker1.SelectedDate.HasValue) datum = datePicker1.SelectedDate.Value;
+            System.DateTime? datum = datePicker1.SelectedDate;
             string ime = tb_Ime.Text;
             // Empty or out-of-range text, such as 40000, throws here, before anything is saved.
             short indeks = short.Parse(tb_Indeks.Text);
